@@ -169,6 +169,7 @@ namespace KD_Railway_VS01
             // 
             this.exitToolStripMenuItem.Name = "exitToolStripMenuItem";
             resources.ApplyResources(this.exitToolStripMenuItem, "exitToolStripMenuItem");
+            this.exitToolStripMenuItem.Click += new System.EventHandler(this.exitToolStripMenuItem_Click);
             // 
             // aboutKDRailwayToolStripMenuItem
             // 
@@ -575,6 +576,7 @@ namespace KD_Railway_VS01
             resources.ApplyResources(this.txtScale, "txtScale");
             this.txtScale.Name = "txtScale";
             this.txtScale.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtScale_KeyPress);
+            this.txtScale.Validating += new System.ComponentModel.CancelEventHandler(this.txtScale_Validating);
             // 
             // label16
             // 

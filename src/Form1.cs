@@ -139,9 +139,6 @@ namespace KD_Railway_VS01
                     int j = 0;
                     if (N != 0)
                     {
-                        // This resets ErrorK whenever velocities exist, so the final flag reflects
-                        // the velocity check made after the location check.
-                        ErrorK = false;
                         for (int i = 0; i < N; i++)
                         {
                             j++;
@@ -244,13 +241,12 @@ namespace KD_Railway_VS01
                 //Custom Train model
                 string textCusAxles;
                 // Custom trains get no new TABLE declaration and reuse the TABTRAIN table from the
-                // default-train block. Their numbering restarts at 1 because x is local to this
-                // block.
+                // default-train block. Their numbering follows the selected default trains.
                 textCusAxles = "\n***Define Custumer Train Models\n";
                 try
                 {
                     int NTrain = Data.userTrains.Count;
-                    int x = 0;
+                    int x = Data.DefaultTrains.Count(t => t.IsSelected);
                     if (NTrain != 0)
                     {
 
@@ -611,6 +607,11 @@ namespace KD_Railway_VS01
         private void openToolStripMenuItem_Click(object sender, EventArgs e)
         {
             btnOpen_Click(sender, e);
+        }
+
+        private void exitToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            this.Close();
         }
 
         private void saveToolStripMenuItem_Click(object sender, EventArgs e)
@@ -1175,7 +1176,7 @@ namespace KD_Railway_VS01
                 }
                 else
                 {
-                    txtDamping.BackColor = Color.White;
+                    txtScale.BackColor = Color.White;
                 }
             }
             catch (Exception) { }
@@ -1499,6 +1500,7 @@ namespace KD_Railway_VS01
                 Emd = double.Parse(txtEb.Text.ToString());
                 Im = double.Parse(txtIm.Text.ToString());
                 gama = double.Parse(txtgama.Text.ToString());
+                Data.Beam = new MyBeam(Len, NumE);
                 frmLocation frmLoca = new frmLocation();
                 frmLoca.Show();
             }
