@@ -1,6 +1,7 @@
 using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -114,8 +115,10 @@ namespace KD_Railway_VS01.Tests
 
             Form about = Ui.CloseModalForms(() => Ui.Field<ToolStripMenuItem>(form, "aboutKDRailwayToolStripMenuItem").PerformClick()).Single();
 
+            Assembly program = typeof(OpenForm).Assembly;
             Assert.IsType<OpenForm>(about);
-            Assert.Contains(Application.ProductVersion, about.Controls.Find("lblProduct", true).Single().Text);
+            Assert.Equal(program.GetCustomAttribute<AssemblyProductAttribute>().Product + "\nVersion " + program.GetCustomAttribute<AssemblyInformationalVersionAttribute>().InformationalVersion,
+                         about.Controls.Find("lblProduct", true).Single().Text);
             form.Close();
         }
 
