@@ -28,7 +28,7 @@ namespace KD_Railway_VS01.Tests
             Assert.EndsWith(File.ReadAllText(template), text);
             string log = Path.Combine(folder, "cast3m.log");
             Stopwatch clock = Stopwatch.StartNew();
-            while (!File.Exists(log) && clock.Elapsed < TimeSpan.FromSeconds(20))
+            while (!(File.Exists(log) && File.ReadAllText(log).EndsWith("\n")) && clock.Elapsed < TimeSpan.FromSeconds(20))
                 Thread.Sleep(100);
             Assert.Equal(script + " " + text.Count(c => c == '\n'), File.ReadAllText(log).Trim());
             form.Close();
