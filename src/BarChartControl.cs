@@ -51,14 +51,14 @@ namespace KD_Railway_VS01
         // Draw component
         protected override void OnPaint(PaintEventArgs e)
         {
-            // Nothing is drawn when both lists are empty. Xlist and Ylist are read pairwise by
+            // Nothing is drawn when either list is empty. Xlist and Ylist are read pairwise by
             // index, so Ylist must hold at least as many items as Xlist.
-            if (this.Xlist.Count == 0 && this.Ylist.Count == 0)
+            if (this.Xlist.Count == 0 || this.Ylist.Count == 0)
                 return;
-            // A single axle at position 0 gives a zero X range. A dummy point 0.5 m later with a
-            // near-zero load widens it. The dummy stays in the lists, so it is added only once.
+            // A single axle gives a zero X range. A dummy point 0.5 m later with a near-zero load
+            // widens it. The dummy stays in the lists, so it is added only once.
             if (this.Xlist.Count == 1)
-                if (this.Xlist.Max() == 0.00)
+                if (this.Xlist.Max() == this.Xlist.Min())
                 {
                     this.Xlist.Add(this.Xlist[0] + 0.5);
                     this.Ylist.Add(0.001);
@@ -98,7 +98,6 @@ namespace KD_Railway_VS01
             // Ten Y ticks from zero up to the largest load.
             this.cs.YTick = (float)(this.Ylist.Max() - 0.0) / 10;
 
-            this.Focus();
             base.OnPaint(e);
 
             this.g.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;

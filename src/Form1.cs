@@ -878,8 +878,8 @@ namespace KD_Railway_VS01
             try
             {
                 // The template is read from the current working directory, and the generated
-                // header is placed in front of it. A missing template is swallowed by the outer
-                // catch without any message.
+                // header is placed in front of it. A missing template is reported by the outer
+                // catch.
                 string textRunTimeTrains = File.ReadAllText(@"KD_TimeHistory_Velocities.dgibi", Encoding.UTF8);
 
                 if (Data.ProjectInfo.Name != null)
@@ -913,8 +913,9 @@ namespace KD_Railway_VS01
                 }
 
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -1056,8 +1057,9 @@ namespace KD_Railway_VS01
                     MessageBox.Show("Please save project before runing");
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -1100,8 +1102,9 @@ namespace KD_Railway_VS01
                 }
 
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -1253,8 +1256,9 @@ namespace KD_Railway_VS01
 
 
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
 

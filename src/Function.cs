@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 
 namespace KD_Railway_VS01
 {
@@ -53,14 +54,13 @@ namespace KD_Railway_VS01
         }
 
         /// <summary>
-        /// Gives n evenly spaced values that include both ends. When x1 equals x2, it returns a
-        /// single 0, not x1. When n is 1 and the ends differ, the step divides by zero and becomes
-        /// infinite, which yields the one value x1. Example: (0, 10, 5) gives 0, 2.5, 5, 7.5, 10.
+        /// Gives n evenly spaced values that include both ends. When x1 equals x2, or n is 1, it
+        /// returns n copies of x1. Example: (0, 10, 5) gives 0, 2.5, 5, 7.5, 10.
         /// </summary>
         public double[] Linspace(double x1, double x2, int n)
         {
-            if (x1 == x2)
-                return new double[1];
+            if (x1 == x2 || n == 1)
+                return Enumerable.Repeat(x1, n).ToArray();
 
             var step = (x2 - x1) / (n - 1);
             var y = new double[n];
@@ -70,13 +70,14 @@ namespace KD_Railway_VS01
         }
 
         /// <summary>
-        /// Steps by dx from x1. The count is truncated, so x2 is included only when the span is an
-        /// exact multiple of dx. Example: (0, 3, 10) gives 0, 3, 6, 9. A dx of zero or a reversed
-        /// range gives an invalid count.
+        /// Steps by dx from x1. The count is truncated, so x2 is included only when the span is a
+        /// multiple of dx; a quotient that rounding leaves just short of a whole number counts as
+        /// whole, so (0, 0.1, 0.3) gives four values. Example: (0, 3, 10) gives 0, 3, 6, 9. A dx
+        /// of zero or a reversed range gives an invalid count.
         /// </summary>
         public double[] Linspace(double x1, double dx, double x2)
         {
-            int n = (int)((x2 - x1) / dx + 1);
+            int n = (int)((x2 - x1) / dx + 1 + 1e-9);
             double[] y = new double[n];
             for (int i = 0; i < n; i++)
                 y[i] = x1 + dx * i;

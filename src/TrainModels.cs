@@ -180,10 +180,11 @@ namespace KD_Railway_VS01
                 if (Data.DefaultTrains[i].Name == _name)
                 {
                     // The read, change and write-back pattern keeps this correct whether MyTrain
-                    // is a class or a struct.
+                    // is a class or a struct. A removed, hidden default train is listed again.
                     MyTrain mTrain = Data.DefaultTrains[i];
                     mTrain.Position = Position;
                     mTrain.Load = LoadValue;
+                    mTrain.IsSelected = true;
                     Data.DefaultTrains[i] = mTrain;
                 }
             }
@@ -452,7 +453,15 @@ namespace KD_Railway_VS01
             this.IsDefaultTrain = this.CheckDefaulTrain(this.currentName);
             // Runs before the name check, so a parse error in the table aborts the save even for a
             // new name.
-            GetTableData();
+            try
+            {
+                GetTableData();
+            }
+            catch (Exception)
+            {
+                MessageBox.Show("Please enter the location and load of every axle", "Information", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                return;
+            }
             if (this.IsDefaultTrain == true)
             {
                 DialogResult dr = MessageBox.Show("Do you want to update " + this.currentName, "Warning",
@@ -460,6 +469,7 @@ namespace KD_Railway_VS01
                 if (dr == DialogResult.Yes)
                 {
                     SetLoadVariable(this.currentName);
+                    this.RefreshChange();
                 }
                 else
                 {

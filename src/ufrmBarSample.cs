@@ -49,7 +49,6 @@ namespace KD_Railway_VS01
             cs.YTick = (Ylist.Max() - 0) / 10;
 
 
-            Focus();
             base.OnPaint(e);
             g.SmoothingMode = SmoothingMode.AntiAlias;
             cs.SetChartArea(g);

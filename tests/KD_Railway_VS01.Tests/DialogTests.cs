@@ -19,7 +19,22 @@ namespace KD_Railway_VS01.Tests
 
             Assert.Equal(new double[] { 100, 150, 200, 250, 300 }, Data.Velocities);
             Assert.True(dialog.IsDisposed);
+
+            Ui.Field<TextBox>(form, "txtEnvMax").Text = "100.6";
+            Ui.Field<TextBox>(form, "txtEnvStep").Text = "0.2";
+            Ui.Click(form, "btnVehis");
+            dialog = Application.OpenForms.OfType<frmVelocities>().Single();
+            Ui.Click(dialog, "btnGenerate");
+            Ui.Click(dialog, "btnOK");
+            Assert.Equal(4, Data.Velocities.Count);
+            Assert.Equal(100.6, Data.Velocities[3], 9);
             form.Close();
+        }
+
+        [Fact]
+        public void LinspaceOverEqualEndsGivesNCopiesOfThem()
+        {
+            Assert.Equal(new double[] { 200, 200, 200 }, new Function().Linspace(200, 200, 3));
         }
 
         [Fact]

@@ -48,6 +48,40 @@ namespace KD_Railway_VS01.Tests
         }
 
         [Fact]
+        public void SavingARemovedDefaultTrainAgainListsItWithTheNewAxles()
+        {
+            Form1 main = Ui.OpenMainWindow();
+            TrainModels dialog = OpenTrainModels("HSLM A2");
+            Ui.Click(dialog, "btnRemove");
+            DataGridView grid = Ui.Field<DataGridView>(dialog, "dgvTrain");
+            grid.Rows.Add(null, 3.0, 100.0);
+
+            Assert.Single(Ui.CloseModalForms(() => Ui.Click(dialog, "btnSave"), DialogResult.Yes));
+
+            Assert.Contains("HSLM A2", Ui.Field<TreeView>(dialog, "treeView1").Nodes[0].Nodes.Cast<TreeNode>().Select(n => n.Text));
+            Assert.Equal(new List<double> { 3.0 }, Data.DefaultTrains[1].Position);
+            dialog.Close();
+            main.Close();
+        }
+
+        [Fact]
+        public void SavingARowWithABlankLoadSaysSoAndAddsNoTrain()
+        {
+            Form1 main = Ui.OpenMainWindow();
+            TrainModels dialog = OpenTrainModels("Thalys Single");
+            TextBox name = Ui.Field<TextBox>(dialog, "txtName");
+            name.Text = "My train";
+            Ui.Raise(name, "OnLeave", System.EventArgs.Empty);
+            Ui.Field<DataGridView>(dialog, "dgvTrain")[2, 0].Value = null;
+
+            Assert.Single(Ui.CloseModalForms(() => Ui.Click(dialog, "btnSave")));
+
+            Assert.Empty(Data.userTrains);
+            dialog.Close();
+            main.Close();
+        }
+
+        [Fact]
         public void CopyThenPasteOfTwoRowsRepeatsTheirValues()
         {
             Form1 main = Ui.OpenMainWindow();
@@ -85,6 +119,35 @@ namespace KD_Railway_VS01.Tests
 
             Assert.Equal(3, bars.Count);
             Assert.InRange((bars[1] - bars[0]) / (bars[2] - bars[1]), 0.75, 0.85);
+        }
+
+        [Fact]
+        public void BarChartTicksASingleAxleAndSkipsAMissingLoadList()
+        {
+            BarChartControl chart = new BarChartControl { Size = new Size(600, 200) };
+            chart.Xlist = new List<double> { 10 };
+            chart.Ylist = new List<double> { 100 };
+            GreenBars(chart);
+            Assert.True(Ui.Field<VietChart.ChartStyle>(chart, "cs").XTick > 0);
+
+            chart.Xlist = new List<double> { 2, 10 };
+            chart.Ylist = new List<double>();
+            Assert.Empty(GreenBars(chart));
+        }
+
+        [Fact]
+        public void RepaintingTheChartLeavesTheFocusWhereItIs()
+        {
+            Form1 main = Ui.OpenMainWindow();
+            TrainModels dialog = OpenTrainModels("HSLM A1");
+            TextBox name = Ui.Field<TextBox>(dialog, "txtName");
+            name.Focus();
+
+            GreenBars(Ui.Field<BarChartControl>(dialog, "barChart"));
+
+            Assert.True(name.Focused);
+            dialog.Close();
+            main.Close();
         }
 
         [Fact]

@@ -64,9 +64,10 @@ namespace KD_Railway_VS01.Tests
         }
 
         /// <summary>
-        /// Runs the action, closing every modal form (message box or dialog) it opens; returns them.
+        /// Runs the action, closing every modal form (message box or dialog) it opens with the
+        /// answer; returns them.
         /// </summary>
-        public static List<Form> CloseModalForms(Action action)
+        public static List<Form> CloseModalForms(Action action, DialogResult answer = DialogResult.Cancel)
         {
             List<Form> closed = new List<Form>();
             using (Timer timer = new Timer { Interval = 100 })
@@ -76,7 +77,7 @@ namespace KD_Railway_VS01.Tests
                     foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
                     {
                         closed.Add(form);
-                        form.Close();
+                        form.DialogResult = answer;
                     }
                 };
                 timer.Start();
