@@ -51,7 +51,7 @@ namespace KD_Railway_VS01
                 // Numeric values go into the script exactly as typed in the text boxes, not as the
                 // parsed fields. Whatever text the user entered, including the decimal separator,
                 // is what the solver reads.
-                textCast3MK = "***ALVIMEX-Railway Project " + Data.ProjectInfo.Name.ToString() + "\n";
+                textCast3MK = "***ALVIMEX-Railway Project " + Data.ProjectInfo.Name + "\n";
                 textCast3MK = textCast3MK + "L = " + txtLen.Text + "; L = FLOT L;\n";
                 textCast3MK = textCast3MK + "NBE = " + txtNele.Text + "; NBE = ENTI NBE;\n";
                 textCast3MK = textCast3MK + "ASEC = " + txtArea.Text + "; ASEC = FLOT ASEC;\n";
@@ -331,7 +331,7 @@ namespace KD_Railway_VS01
             {
                 // A Leave handler that fails to parse keeps the previous field value without any
                 // message. GetVariableData reparses everything before a save.
-                Len = double.Parse(txtLen.Text.ToString());
+                Len = double.Parse(txtLen.Text);
             }
             catch (Exception) { }
         }
@@ -339,7 +339,7 @@ namespace KD_Railway_VS01
         {
             try
             {
-                NumE = int.Parse(txtNele.Text.ToString());
+                NumE = int.Parse(txtNele.Text);
             }
             catch (Exception) { }
         }
@@ -348,7 +348,7 @@ namespace KD_Railway_VS01
         {
             try
             {
-                As = double.Parse(txtArea.Text.ToString());
+                As = double.Parse(txtArea.Text);
             }
             catch (Exception) { }
         }
@@ -356,7 +356,7 @@ namespace KD_Railway_VS01
         {
             try
             {
-                Emd = double.Parse(txtEb.Text.ToString());
+                Emd = double.Parse(txtEb.Text);
             }
             catch (Exception) { }
         }
@@ -428,7 +428,7 @@ namespace KD_Railway_VS01
         {
             try
             {
-                Im = double.Parse(txtIm.Text.ToString());
+                Im = double.Parse(txtIm.Text);
             }
             catch (Exception) { }
         }
@@ -437,7 +437,7 @@ namespace KD_Railway_VS01
         {
             try
             {
-                gama = double.Parse(txtgama.Text.ToString());
+                gama = double.Parse(txtgama.Text);
             }
             catch (Exception) { }
         }
@@ -446,7 +446,7 @@ namespace KD_Railway_VS01
         {
             try
             {
-                Vmin = double.Parse(txtEnvMin.Text.ToString());
+                Vmin = double.Parse(txtEnvMin.Text);
             }
             catch (Exception) { }
         }
@@ -467,7 +467,7 @@ namespace KD_Railway_VS01
         {
             try
             {
-                Vmax = double.Parse(txtEnvMax.Text.ToString());
+                Vmax = double.Parse(txtEnvMax.Text);
             }
             catch (Exception) { }
         }
@@ -538,7 +538,7 @@ namespace KD_Railway_VS01
         {
             try
             {
-                Vstep = double.Parse(txtEnvStep.Text.ToString());
+                Vstep = double.Parse(txtEnvStep.Text);
             }
             catch (Exception) { }
         }
@@ -587,7 +587,7 @@ namespace KD_Railway_VS01
 
         private void txtProjectName_Leave(object sender, EventArgs e)
         {
-            Data.ProjectInfo.Name = txtProjectName.Text.ToString();
+            Data.ProjectInfo.Name = txtProjectName.Text;
         }
         #endregion
 
@@ -618,7 +618,7 @@ namespace KD_Railway_VS01
         {
             if(GetVariableData())
                 return;
-            string projectName = txtProjectName.Text.ToString();
+            string projectName = txtProjectName.Text;
             // With no project name the file is saved as "Defaults.kdr" in the last opened or saved
             // folder.
             if (projectName == string.Empty)
@@ -631,7 +631,7 @@ namespace KD_Railway_VS01
         {
             if (GetVariableData())
                 return;
-            string projectName = txtProjectName.Text.ToString();
+            string projectName = txtProjectName.Text;
             SaveFile.OnFileSave(projectName);
         }
 
@@ -660,7 +660,7 @@ namespace KD_Railway_VS01
                 // before the new key is applied, and a parse failure keeps the old value.
                 try
                 {
-                    NumE = int.Parse(txtNele.Text.ToString());
+                    NumE = int.Parse(txtNele.Text);
                 }
                 catch (Exception) { }
             }
@@ -671,7 +671,7 @@ namespace KD_Railway_VS01
         {
             // Only trailing whitespace is removed, so text made only of spaces counts as empty and
             // the box is marked red. A return value of true means "empty".
-            string txtValue = _txt.Text.ToString().TrimEnd();
+            string txtValue = _txt.Text.TrimEnd();
            
             if (txtValue == string.Empty || txtValue == "")
             {
@@ -690,7 +690,7 @@ namespace KD_Railway_VS01
 
         bool CheckTextBox(ref TextBox _txt)
         {
-            string txtValue = _txt.Text.ToString().TrimEnd();
+            string txtValue = _txt.Text.TrimEnd();
             if (txtValue == string.Empty)
             {
                 _txt.BackColor = Color.Red;              
@@ -717,8 +717,8 @@ namespace KD_Railway_VS01
                 // A parse failure in either box skips the comparison entirely, so this check only
                 // runs when both boxes hold numbers. The maximum must be strictly greater than the
                 // minimum.
-                double dobleStart = double.Parse(txtEnvMin.Text.ToString());
-                double dobleEnd = double.Parse(txtEnvMax.Text.ToString());
+                double dobleStart = double.Parse(txtEnvMin.Text);
+                double dobleEnd = double.Parse(txtEnvMax.Text);
                 if (dobleEnd <= dobleStart)
                 {
                     txtEnvMax.BackColor = Color.Red;                   
@@ -737,8 +737,8 @@ namespace KD_Railway_VS01
         {
             try
             {
-                double dobleStart = double.Parse(txtEnvMin.Text.ToString());
-                double dobleEnd = double.Parse(txtEnvMax.Text.ToString());
+                double dobleStart = double.Parse(txtEnvMin.Text);
+                double dobleEnd = double.Parse(txtEnvMax.Text);
                 // The same rule is checked from the minimum side: equal values are rejected too.
                 if (dobleStart >= dobleEnd)
                 {
@@ -758,7 +758,7 @@ namespace KD_Railway_VS01
         {
             try
             {
-                double dobleDamp = double.Parse(txtDamping.Text.ToString());
+                double dobleDamp = double.Parse(txtDamping.Text);
                 // Damping values of 0.2 or more are rejected, and focus returns to the box so the
                 // user corrects it.
                 if (dobleDamp >= 0.2)
@@ -788,7 +788,7 @@ namespace KD_Railway_VS01
                     // The chosen executable is kept both in the label and in the project data,
                     // because the run handlers launch whatever path the label shows.
                     lblCast3M.Text = opf.FileName;
-                    Data.ProjectInfo.Cast3M = lblCast3M.Text.ToString();
+                    Data.ProjectInfo.Cast3M = lblCast3M.Text;
                 }
                 catch (Exception ex)
                 {
@@ -948,7 +948,7 @@ namespace KD_Railway_VS01
         {
             if (GetVariableData())
                 return;
-            string projectName = txtProjectName.Text.ToString();
+            string projectName = txtProjectName.Text;
             if (projectName == string.Empty)
                 projectName = "Defaults";
             string fullpath = lblTempDir + "\\" + projectName + ".kdr";
@@ -1169,7 +1169,7 @@ namespace KD_Railway_VS01
         {
             try
             {
-                double dobleDamp = double.Parse(txtScale.Text.ToString());
+                double dobleDamp = double.Parse(txtScale.Text);
                 // A scale of 0 is replaced by 1, matching the check FillData makes when a project
                 // is loaded.
                 if (dobleDamp == 0)
@@ -1292,24 +1292,24 @@ namespace KD_Railway_VS01
                 {
                     // Reaching this point guarantees that the checked boxes are non-empty, but not
                     // that they hold numbers. A non-numeric entry throws out of the save handler.
-                    Len = double.Parse(txtLen.Text.ToString());
-                    NumE = int.Parse(txtNele.Text.ToString());
-                    As = double.Parse(txtArea.Text.ToString());
-                    Emd = double.Parse(txtEb.Text.ToString());
-                    Im = double.Parse(txtIm.Text.ToString());
-                    gama = double.Parse(txtgama.Text.ToString());
+                    Len = double.Parse(txtLen.Text);
+                    NumE = int.Parse(txtNele.Text);
+                    As = double.Parse(txtArea.Text);
+                    Emd = double.Parse(txtEb.Text);
+                    Im = double.Parse(txtIm.Text);
+                    gama = double.Parse(txtgama.Text);
                     Data.BeamMaterial = new MySection(0, As, Emd, Im, gama);
-                    Vmin = double.Parse(txtEnvMin.Text.ToString());
-                    Vmax = double.Parse(txtEnvMax.Text.ToString());
-                    Vstep = double.Parse(txtEnvStep.Text.ToString());
+                    Vmin = double.Parse(txtEnvMin.Text);
+                    Vmax = double.Parse(txtEnvMax.Text);
+                    Vstep = double.Parse(txtEnvStep.Text);
                     Data.ProjectInfo.Name = txtProjectName.Text;
                     Data.ProjectInfo.Cast3M = lblCast3M.Text;
                     Data.EnvVel = new MyEnvelope(Vmin, Vmax, Vstep);
                     Data.Beam = new MyBeam(Len, NumE);
-                    Data.ViewOption.Fmax = double.Parse(txtFmax.Text.ToString());
-                    Data.ViewOption.Damping = double.Parse(txtDamping.Text.ToString());
-                    Data.ViewOption.TimeStep = double.Parse(txtTimeStep.Text.ToString());
-                    Data.ViewOption.Scale = double.Parse(txtScale.Text.ToString());
+                    Data.ViewOption.Fmax = double.Parse(txtFmax.Text);
+                    Data.ViewOption.Damping = double.Parse(txtDamping.Text);
+                    Data.ViewOption.TimeStep = double.Parse(txtTimeStep.Text);
+                    Data.ViewOption.Scale = double.Parse(txtScale.Text);
                     // Two independent if/else blocks set the view. The radioButton2 block runs
                     // last and decides the final value.
                     if (radioButton1.Checked)
@@ -1489,7 +1489,7 @@ namespace KD_Railway_VS01
 
         void AppliedCheckBox(ref CheckBox checkBox, bool IsSelected)
         {
-            checkBox.Checked = IsSelected == true ? true : false;
+            checkBox.Checked = IsSelected;
         }
 
         void CalculatedSections()
@@ -1498,12 +1498,12 @@ namespace KD_Railway_VS01
             {
                 // Section values are reparsed before the location form opens. Any parse failure
                 // means the form does not open, and no message is shown.
-                Len = double.Parse(txtLen.Text.ToString());
-                NumE = int.Parse(txtNele.Text.ToString());
-                As = double.Parse(txtArea.Text.ToString());
-                Emd = double.Parse(txtEb.Text.ToString());
-                Im = double.Parse(txtIm.Text.ToString());
-                gama = double.Parse(txtgama.Text.ToString());
+                Len = double.Parse(txtLen.Text);
+                NumE = int.Parse(txtNele.Text);
+                As = double.Parse(txtArea.Text);
+                Emd = double.Parse(txtEb.Text);
+                Im = double.Parse(txtIm.Text);
+                gama = double.Parse(txtgama.Text);
                 Data.Beam = new MyBeam(Len, NumE);
                 frmLocation frmLoca = new frmLocation();
                 frmLoca.Show();
@@ -1515,9 +1515,9 @@ namespace KD_Railway_VS01
         {
             // Unlike the sections, parse failures here are not caught, so empty or invalid
             // velocity boxes throw out of the click handler.
-            Vmin = double.Parse(txtEnvMin.Text.ToString());
-            Vmax = double.Parse(txtEnvMax.Text.ToString());
-            Vstep = double.Parse(txtEnvStep.Text.ToString());
+            Vmin = double.Parse(txtEnvMin.Text);
+            Vmax = double.Parse(txtEnvMax.Text);
+            Vstep = double.Parse(txtEnvStep.Text);
             Data.EnvVel = new MyEnvelope();
             Data.EnvVel = new MyEnvelope(Vmin, Vmax, Vstep);
             frmVelocities frmV = new frmVelocities();

@@ -268,7 +268,7 @@ namespace KD_Railway_VS01
             this.dgvTrain.Columns.Add(column2);
 
             DataGridViewTextBoxColumn column3 = new DataGridViewTextBoxColumn();
-            column3.HeaderText = string.Format("Load" + " " + "(kN)");
+            column3.HeaderText = "Load (kN)";
             column3.ValueType = typeof(double);
             this.dgvTrain.Columns.Add(column3);
             if (LoadValue != null && Position != null)
@@ -304,7 +304,7 @@ namespace KD_Railway_VS01
             dgv.Columns.Add(column2);
 
             DataGridViewTextBoxColumn column3 = new DataGridViewTextBoxColumn();
-            column3.HeaderText = string.Format("Load" + " " + "(kN)");
+            column3.HeaderText = "Load (kN)";
             column3.ValueType = typeof(double);
             dgv.Columns.Add(column3);
         }
@@ -440,7 +440,7 @@ namespace KD_Railway_VS01
         private void txtName_Leave(object sender, EventArgs e)
         {
             // Only trailing spaces are trimmed, so " A" and "A" are different names.
-            this.currentName = this.txtName.Text.ToString().TrimEnd();
+            this.currentName = this.txtName.Text.TrimEnd();
             this.IsDefaultTrain = this.CheckDefaulTrain(this.currentName);
         }
 
