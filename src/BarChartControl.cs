@@ -36,14 +36,9 @@ namespace KD_Railway_VS01
                 this.ds.BarStyle.BorderColor = Color.Red;
                 this.ds.BarStyle.FillColor = Color.Green;
                 this.ds.BarStyle.BarWidth = 0.6f;
-                float x = 0;
-                float y = 0;
                 for (int i = 0; i < this.Xlist.Count; i++)
                 {
-                    x = (float)this.Xlist[i];
-                    y = (float)this.Ylist[i];
-
-                    this.ds.AddPoint(new PointF(x, y));
+                    this.ds.AddPoint(new PointF((float)this.Xlist[i], (float)this.Ylist[i]));
                 }
                 this.dc.Add(this.ds);
             }

@@ -104,7 +104,7 @@ namespace KD_Railway_VS01
                             j++;
                             if (j < 10)
                             {
-                                textLocation = textLocation + " " + Data.Location[i].ToString(); ;
+                                textLocation = textLocation + " " + Data.Location[i].ToString();
                             }
                             else
                             {
@@ -673,7 +673,7 @@ namespace KD_Railway_VS01
             // the box is marked red. A return value of true means "empty".
             string txtValue = _txt.Text.TrimEnd();
            
-            if (txtValue == string.Empty || txtValue == "")
+            if (txtValue == string.Empty)
             {
                 _txt.BackColor = Color.Red;               
                 return true;
@@ -1518,7 +1518,6 @@ namespace KD_Railway_VS01
             Vmin = double.Parse(txtEnvMin.Text);
             Vmax = double.Parse(txtEnvMax.Text);
             Vstep = double.Parse(txtEnvStep.Text);
-            Data.EnvVel = new MyEnvelope();
             Data.EnvVel = new MyEnvelope(Vmin, Vmax, Vstep);
             frmVelocities frmV = new frmVelocities();
             frmV.Show();

@@ -11,7 +11,6 @@ namespace KD_Railway_VS01
 
         public MyEnvelope(double _minval, double _maxval, double _step)
         {
-            this = new MyEnvelope();
             this.MinVal = _minval;
             this.MaxVal = _maxval;
             this.Step = _step;

@@ -33,8 +33,7 @@ namespace KD_Railway_VS01
         {
             this = new MyTrain();
             Function function = new Function();
-            var name = function.NameTrain(_typetrain);
-            this.Name = name;
+            this.Name = function.NameTrain(_typetrain);
             this.Type = _typetrain;
             this.Position = _postion;
             this.Load = _load;
@@ -48,8 +47,7 @@ namespace KD_Railway_VS01
         {
             this = new MyTrain();
             Function function = new Function();
-            var name = function.NameTrain(_typetrain);
-            this.Name = name;
+            this.Name = function.NameTrain(_typetrain);
             this.Type = _typetrain;
             this.Position = new List<double>();
             this.Load = new List<double>();

@@ -75,13 +75,12 @@ namespace KD_Railway_VS01
 
             this.InitilizeData(dgvTrain);
             treeView1.Nodes.Clear();
-            TreeNode rootnode = treeView1.Nodes.Add("Train Model");
+            treeView1.Nodes.Add("Train Model");
             for (int i = 0; i < Data.DefaultTrains.Count; i++)
             {
                 if (Data.DefaultTrains[i].IsSelected == true)
                 {
-                    string node = Data.DefaultTrains[i].Name;
-                    treeView1.Nodes[0].Nodes.Add(node);
+                    treeView1.Nodes[0].Nodes.Add(Data.DefaultTrains[i].Name);
                 }
             }
             if (Data.userTrains != null)
@@ -92,8 +91,7 @@ namespace KD_Railway_VS01
                     {
                         if (Data.userTrains[i].IsSelected == true)
                         {
-                            string node = Data.userTrains[i].Name;
-                            treeView1.Nodes[0].Nodes.Add(node);
+                            treeView1.Nodes[0].Nodes.Add(Data.userTrains[i].Name);
                         }
                     }
                 }
@@ -503,13 +501,12 @@ namespace KD_Railway_VS01
             // removed model.
             dgvTrain.Rows.Clear();
             treeView1.Nodes.Clear();
-            TreeNode rootnode = treeView1.Nodes.Add("Train Model");
+            treeView1.Nodes.Add("Train Model");
             for (int i = 0; i < Data.DefaultTrains.Count; i++)
             {
                 if (Data.DefaultTrains[i].IsSelected == true)
                 {
-                    string node = Data.DefaultTrains[i].Name;
-                    treeView1.Nodes[0].Nodes.Add(node);
+                    treeView1.Nodes[0].Nodes.Add(Data.DefaultTrains[i].Name);
                 }
             }
             if (Data.userTrains != null)
@@ -520,8 +517,7 @@ namespace KD_Railway_VS01
                     {
                         if (Data.userTrains[i].IsSelected == true)
                         {
-                            string node = Data.userTrains[i].Name;
-                            treeView1.Nodes[0].Nodes.Add(node);
+                            treeView1.Nodes[0].Nodes.Add(Data.userTrains[i].Name);
                         }
                     }
                 }
