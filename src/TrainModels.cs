@@ -27,7 +27,7 @@ namespace KD_Railway_VS01
         /// True means the current name already exists, so Save updates that model instead of adding
         /// a new one.
         /// </summary>
-        private bool IsDefaultTrain = true;
+        private bool IsExistingTrain = true;
         private string currentName = string.Empty;
         /// <summary>
         /// After GetLoadVariable these lists are the same instances stored in Data, so edits
@@ -116,7 +116,7 @@ namespace KD_Railway_VS01
         /// Returns true when the name is a known default name or already appears in the tree, so a
         /// user train name counts as existing too.
         /// </summary>
-        public bool CheckDefaulTrain(string _trainname)
+        public bool CheckExistingTrain(string _trainname)
         {
             bool flag = false;
             if (Data.defaultTrainName.Contains(_trainname))
@@ -439,16 +439,16 @@ namespace KD_Railway_VS01
         {
             // Only trailing spaces are trimmed, so " A" and "A" are different names.
             this.currentName = this.txtName.Text.TrimEnd();
-            this.IsDefaultTrain = this.CheckDefaulTrain(this.currentName);
+            this.IsExistingTrain = this.CheckExistingTrain(this.currentName);
         }
 
         /// <summary>
         /// Save button. An existing name asks before overwriting; a new name adds a user train and
         /// a tree node.
         /// </summary>
-        private void button1_Click(object sender, EventArgs e)
+        private void btnSave_Click(object sender, EventArgs e)
         {
-            this.IsDefaultTrain = this.CheckDefaulTrain(this.currentName);
+            this.IsExistingTrain = this.CheckExistingTrain(this.currentName);
             // Runs before the name check, so a parse error in the table aborts the save even for a
             // new name.
             try
@@ -460,7 +460,7 @@ namespace KD_Railway_VS01
                 MessageBox.Show("Please enter the location and load of every axle", "Information", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return;
             }
-            if (this.IsDefaultTrain == true)
+            if (this.IsExistingTrain == true)
             {
                 DialogResult dr = MessageBox.Show("Do you want to update " + this.currentName, "Warning",
                     MessageBoxButtons.YesNo, MessageBoxIcon.Question);
@@ -483,7 +483,7 @@ namespace KD_Railway_VS01
                 Data.userTrains.Add(mT);
                 // Set so that a second Save with the same name updates this model instead of
                 // adding a duplicate.
-                this.IsDefaultTrain = true;
+                this.IsExistingTrain = true;
             }
             RefreshDataGridView();
 
@@ -674,7 +674,7 @@ namespace KD_Railway_VS01
             this.btnSave.TabIndex = 59;
             this.btnSave.Text = "Save Train Load";
             this.btnSave.UseVisualStyleBackColor = true;
-            this.btnSave.Click += new System.EventHandler(this.button1_Click);
+            this.btnSave.Click += new System.EventHandler(this.btnSave_Click);
             // 
             // btnSaveFile
             // 
