@@ -44,7 +44,7 @@ namespace KD_Railway_VS01
             this.txtArea = new UserTextbox();
             this.txtEb = new UserTextbox();
             this.groupBox4 = new System.Windows.Forms.GroupBox();
-            this.checkBox1 = new System.Windows.Forms.CheckBox();
+            this.chkAllHSLM = new System.Windows.Forms.CheckBox();
             this.chkDouble = new System.Windows.Forms.CheckBox();
             this.chkSingle = new System.Windows.Forms.CheckBox();
             this.label12 = new System.Windows.Forms.Label();
@@ -81,8 +81,8 @@ namespace KD_Railway_VS01
             this.txtDamping = new UserTextbox();
             this.lblCast3M = new System.Windows.Forms.Label();
             this.btnVehis = new System.Windows.Forms.Button();
-            this.radioButton2 = new System.Windows.Forms.RadioButton();
-            this.radioButton1 = new System.Windows.Forms.RadioButton();
+            this.radPSCView = new System.Windows.Forms.RadioButton();
+            this.radOpenView = new System.Windows.Forms.RadioButton();
             this.btnCalcSec = new System.Windows.Forms.Button();
             this.statusStrip1 = new System.Windows.Forms.StatusStrip();
             this.toolStripStatusLabel1 = new System.Windows.Forms.ToolStripStatusLabel();
@@ -96,13 +96,13 @@ namespace KD_Railway_VS01
             this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
             this.toolStripSeparator4 = new System.Windows.Forms.ToolStripSeparator();
             this.toolStripTrainDef = new System.Windows.Forms.ToolStripButton();
-            this.toolStripButton1 = new System.Windows.Forms.ToolStripButton();
+            this.toolStripbtnSections = new System.Windows.Forms.ToolStripButton();
             this.toolStripbtnVelocities = new System.Windows.Forms.ToolStripButton();
             this.toolStripSeparator2 = new System.Windows.Forms.ToolStripSeparator();
             this.btnOpenFolder = new System.Windows.Forms.ToolStripButton();
             this.toolStripLabel1 = new System.Windows.Forms.ToolStripLabel();
             this.toolStripLabel2 = new System.Windows.Forms.ToolStripLabel();
-            this.toolStripButton2 = new System.Windows.Forms.ToolStripButton();
+            this.btnModeModal = new System.Windows.Forms.ToolStripButton();
             this.toolStripSeparator7 = new System.Windows.Forms.ToolStripSeparator();
             this.btnEnvCalcul = new System.Windows.Forms.ToolStripButton();
             this.btnTHTrains = new System.Windows.Forms.ToolStripButton();
@@ -309,7 +309,7 @@ namespace KD_Railway_VS01
             // groupBox4
             // 
             this.groupBox4.BackColor = System.Drawing.SystemColors.GradientActiveCaption;
-            this.groupBox4.Controls.Add(this.checkBox1);
+            this.groupBox4.Controls.Add(this.chkAllHSLM);
             this.groupBox4.Controls.Add(this.chkDouble);
             this.groupBox4.Controls.Add(this.chkSingle);
             this.groupBox4.Controls.Add(this.label12);
@@ -336,14 +336,14 @@ namespace KD_Railway_VS01
             this.groupBox4.Name = "groupBox4";
             this.groupBox4.TabStop = false;
             // 
-            // checkBox1
+            // chkAllHSLM
             // 
-            resources.ApplyResources(this.checkBox1, "checkBox1");
-            this.checkBox1.Checked = true;
-            this.checkBox1.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.checkBox1.Name = "checkBox1";
-            this.checkBox1.UseVisualStyleBackColor = true;
-            this.checkBox1.CheckedChanged += new System.EventHandler(this.checkBox1_CheckedChanged);
+            resources.ApplyResources(this.chkAllHSLM, "chkAllHSLM");
+            this.chkAllHSLM.Checked = true;
+            this.chkAllHSLM.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.chkAllHSLM.Name = "chkAllHSLM";
+            this.chkAllHSLM.UseVisualStyleBackColor = true;
+            this.chkAllHSLM.CheckedChanged += new System.EventHandler(this.chkAllHSLM_CheckedChanged);
             // 
             // chkDouble
             // 
@@ -550,9 +550,9 @@ namespace KD_Railway_VS01
             this.groupBox7.Controls.Add(this.lblCast3M);
             this.groupBox7.Controls.Add(this.btnVehis);
             this.groupBox7.Controls.Add(this.checkEnvelopeBend);
-            this.groupBox7.Controls.Add(this.radioButton2);
+            this.groupBox7.Controls.Add(this.radPSCView);
             this.groupBox7.Controls.Add(this.checkEnvelopeAcc);
-            this.groupBox7.Controls.Add(this.radioButton1);
+            this.groupBox7.Controls.Add(this.radOpenView);
             this.groupBox7.Controls.Add(this.checkEnvelopeDis);
             this.groupBox7.Controls.Add(this.btnCalcSec);
             resources.ApplyResources(this.groupBox7, "groupBox7");
@@ -628,21 +628,21 @@ namespace KD_Railway_VS01
             this.btnVehis.UseVisualStyleBackColor = true;
             this.btnVehis.Click += new System.EventHandler(this.btnVehis_Click);
             // 
-            // radioButton2
+            // radPSCView
             // 
-            resources.ApplyResources(this.radioButton2, "radioButton2");
-            this.radioButton2.Name = "radioButton2";
-            this.radioButton2.UseVisualStyleBackColor = true;
-            this.radioButton2.CheckedChanged += new System.EventHandler(this.radioButton2_CheckedChanged);
+            resources.ApplyResources(this.radPSCView, "radPSCView");
+            this.radPSCView.Name = "radPSCView";
+            this.radPSCView.UseVisualStyleBackColor = true;
+            this.radPSCView.CheckedChanged += new System.EventHandler(this.radPSCView_CheckedChanged);
             // 
-            // radioButton1
+            // radOpenView
             // 
-            resources.ApplyResources(this.radioButton1, "radioButton1");
-            this.radioButton1.Checked = true;
-            this.radioButton1.Name = "radioButton1";
-            this.radioButton1.TabStop = true;
-            this.radioButton1.UseVisualStyleBackColor = true;
-            this.radioButton1.CheckedChanged += new System.EventHandler(this.radioButton1_CheckedChanged);
+            resources.ApplyResources(this.radOpenView, "radOpenView");
+            this.radOpenView.Checked = true;
+            this.radOpenView.Name = "radOpenView";
+            this.radOpenView.TabStop = true;
+            this.radOpenView.UseVisualStyleBackColor = true;
+            this.radOpenView.CheckedChanged += new System.EventHandler(this.radOpenView_CheckedChanged);
             // 
             // btnCalcSec
             // 
@@ -682,13 +682,13 @@ namespace KD_Railway_VS01
             this.toolStripSeparator1,
             this.toolStripSeparator4,
             this.toolStripTrainDef,
-            this.toolStripButton1,
+            this.toolStripbtnSections,
             this.toolStripbtnVelocities,
             this.toolStripSeparator2,
             this.btnOpenFolder,
             this.toolStripLabel1,
             this.toolStripLabel2,
-            this.toolStripButton2,
+            this.btnModeModal,
             this.toolStripSeparator7,
             this.btnEnvCalcul,
             this.btnTHTrains,
@@ -750,13 +750,13 @@ namespace KD_Railway_VS01
             this.toolStripTrainDef.Name = "toolStripTrainDef";
             this.toolStripTrainDef.Click += new System.EventHandler(this.toolStripTrainDef_Click);
             // 
-            // toolStripButton1
+            // toolStripbtnSections
             // 
-            this.toolStripButton1.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolStripButton1.Image = global::KD_Railway_VS01.Properties.Resources.icons8_long_position_24;
-            resources.ApplyResources(this.toolStripButton1, "toolStripButton1");
-            this.toolStripButton1.Name = "toolStripButton1";
-            this.toolStripButton1.Click += new System.EventHandler(this.toolStripButton1_Click);
+            this.toolStripbtnSections.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            this.toolStripbtnSections.Image = global::KD_Railway_VS01.Properties.Resources.icons8_long_position_24;
+            resources.ApplyResources(this.toolStripbtnSections, "toolStripbtnSections");
+            this.toolStripbtnSections.Name = "toolStripbtnSections";
+            this.toolStripbtnSections.Click += new System.EventHandler(this.toolStripbtnSections_Click);
             // 
             // toolStripbtnVelocities
             // 
@@ -794,13 +794,13 @@ namespace KD_Railway_VS01
             this.toolStripLabel2.Name = "toolStripLabel2";
             resources.ApplyResources(this.toolStripLabel2, "toolStripLabel2");
             // 
-            // toolStripButton2
+            // btnModeModal
             // 
-            this.toolStripButton2.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolStripButton2.Image = global::KD_Railway_VS01.Properties.Resources.pulse;
-            resources.ApplyResources(this.toolStripButton2, "toolStripButton2");
-            this.toolStripButton2.Name = "toolStripButton2";
-            this.toolStripButton2.Click += new System.EventHandler(this.toolStripButton2_Click);
+            this.btnModeModal.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            this.btnModeModal.Image = global::KD_Railway_VS01.Properties.Resources.pulse;
+            resources.ApplyResources(this.btnModeModal, "btnModeModal");
+            this.btnModeModal.Name = "btnModeModal";
+            this.btnModeModal.Click += new System.EventHandler(this.toolStripModeModal_Click);
             // 
             // toolStripSeparator7
             // 
@@ -933,12 +933,12 @@ namespace KD_Railway_VS01
         private System.Windows.Forms.CheckBox chkDouble;
         private System.Windows.Forms.CheckBox chkSingle;
         private System.Windows.Forms.Button btnVehis;
-        private System.Windows.Forms.RadioButton radioButton2;
-        private System.Windows.Forms.RadioButton radioButton1;
+        private System.Windows.Forms.RadioButton radPSCView;
+        private System.Windows.Forms.RadioButton radOpenView;
         private System.Windows.Forms.Button btnCalcSec;
         private System.Windows.Forms.Button btnCast3M;
         private System.Windows.Forms.Label lblCast3M;
-        private System.Windows.Forms.CheckBox checkBox1;
+        private System.Windows.Forms.CheckBox chkAllHSLM;
         private System.Windows.Forms.Label label13;
         private UserTextbox txtDamping;
         private System.Windows.Forms.Label label15;
@@ -963,14 +963,14 @@ namespace KD_Railway_VS01
         private System.Windows.Forms.ToolStripStatusLabel toolStripStatusLabel1;
         private System.Windows.Forms.Label label17;
         private System.Windows.Forms.ToolStripButton toolStripTrainDef;
-        private System.Windows.Forms.ToolStripButton toolStripButton1;
+        private System.Windows.Forms.ToolStripButton toolStripbtnSections;
         private System.Windows.Forms.ToolStripButton toolStripbtnVelocities;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator4;
         private System.Windows.Forms.TextBox txtScale;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator7;
         private System.Windows.Forms.ToolStripLabel toolStripLabel1;
         private System.Windows.Forms.ToolStripLabel toolStripLabel2;
-        private System.Windows.Forms.ToolStripButton toolStripButton2;
+        private System.Windows.Forms.ToolStripButton btnModeModal;
         private System.Windows.Forms.Label label18;
         private UserTextbox txtFmax;
     }

@@ -472,11 +472,11 @@ namespace KD_Railway_VS01
             catch (Exception) { }
         }
 
-        private void radioButton1_CheckedChanged(object sender, EventArgs e)
+        private void radOpenView_CheckedChanged(object sender, EventArgs e)
         {
             // Both radio buttons raise CheckedChanged when the selection moves. Each sets the same
             // view value, so the result agrees whichever handler runs last.
-            if (radioButton1.Checked)
+            if (radOpenView.Checked)
             {
                 Data.ViewOption.opView = TypeView.OpenView;
             }
@@ -486,9 +486,9 @@ namespace KD_Railway_VS01
             }
         }
 
-        private void radioButton2_CheckedChanged(object sender, EventArgs e)
+        private void radPSCView_CheckedChanged(object sender, EventArgs e)
         {
-            if (radioButton2.Checked)
+            if (radPSCView.Checked)
             {
                 Data.ViewOption.opView = TypeView.PSCView;
             }
@@ -797,11 +797,11 @@ namespace KD_Railway_VS01
             }
         }
 
-        private void checkBox1_CheckedChanged(object sender, EventArgs e)
+        private void chkAllHSLM_CheckedChanged(object sender, EventArgs e)
         {
             // The master checkbox switches only A1..A10. Each change fires that box's own handler,
             // which updates Data.DefaultTrains. The two Thalys boxes are not affected.
-            if(checkBox1.Checked == false)
+            if(chkAllHSLM.Checked == false)
             {
                 chkA1.Checked = false;
                 chkA2.Checked = false;
@@ -1190,7 +1190,7 @@ namespace KD_Railway_VS01
             CalculatedVelocities();
         }
 
-        private void toolStripButton1_Click(object sender, EventArgs e)
+        private void toolStripbtnSections_Click(object sender, EventArgs e)
         {
             CalculatedSections();
         }
@@ -1218,7 +1218,7 @@ namespace KD_Railway_VS01
             }
         }
 
-        private void toolStripButton2_Click(object sender, EventArgs e)
+        private void toolStripModeModal_Click(object sender, EventArgs e)
         {
             Code2Cast3M();
 
@@ -1310,9 +1310,9 @@ namespace KD_Railway_VS01
                     Data.ViewOption.Damping = double.Parse(txtDamping.Text);
                     Data.ViewOption.TimeStep = double.Parse(txtTimeStep.Text);
                     Data.ViewOption.Scale = double.Parse(txtScale.Text);
-                    // Two independent if/else blocks set the view. The radioButton2 block runs
+                    // Two independent if/else blocks set the view. The radPSCView block runs
                     // last and decides the final value.
-                    if (radioButton1.Checked)
+                    if (radOpenView.Checked)
                     {
                         Data.ViewOption.opView = TypeView.OpenView;
                     }
@@ -1320,7 +1320,7 @@ namespace KD_Railway_VS01
                     {
                         Data.ViewOption.opView = TypeView.PSCView;
                     }
-                    if (radioButton2.Checked)
+                    if (radPSCView.Checked)
                     {
                         Data.ViewOption.opView = TypeView.PSCView;
                     }
@@ -1387,13 +1387,13 @@ namespace KD_Railway_VS01
             //View Option
             if (Data.ViewOption.opView == TypeView.OpenView)
             {
-                radioButton1.Checked = true;
-                radioButton2.Checked = false;
+                radOpenView.Checked = true;
+                radPSCView.Checked = false;
             }
             else
             {
-                radioButton1.Checked = false;
-                radioButton2.Checked = true;
+                radOpenView.Checked = false;
+                radPSCView.Checked = true;
             }
             if (Data.ViewOption.IsEvnDis)
             {

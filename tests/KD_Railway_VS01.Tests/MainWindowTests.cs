@@ -84,7 +84,7 @@ namespace KD_Railway_VS01.Tests
         public void AllHslmBoxSwitchesA1ToA10ButNotThalys()
         {
             Form1 form = Ui.OpenMainWindow();
-            CheckBox allHslm = Ui.Field<CheckBox>(form, "checkBox1");
+            CheckBox allHslm = Ui.Field<CheckBox>(form, "chkAllHSLM");
 
             allHslm.Checked = false;
             Assert.All(Data.DefaultTrains.Take(10), t => Assert.False(t.IsSelected));
@@ -100,7 +100,7 @@ namespace KD_Railway_VS01.Tests
         {
             Form1 form = Ui.OpenMainWindow();
 
-            Ui.Field<RadioButton>(form, "radioButton2").Checked = true;
+            Ui.Field<RadioButton>(form, "radPSCView").Checked = true;
             Ui.Field<CheckBox>(form, "checkEnvelopeAcc").Checked = false;
 
             Assert.Equal(TypeView.PSCView, Data.ViewOption.opView);

@@ -16,7 +16,7 @@ namespace KD_Railway_VS01.Tests
             Form1 form = Ui.OpenMainWindow();
             Ui.FillMainWindow(form);
             Ui.Field<CheckBox>(form, "chkA2").Checked = false;
-            Ui.Field<RadioButton>(form, "radioButton2").Checked = true;
+            Ui.Field<RadioButton>(form, "radPSCView").Checked = true;
             Ui.Field<CheckBox>(form, "checkEnvelopeBend").Checked = false;
             Ui.Field<ToolStripStatusLabel>(form, "txtProjectName").Text = "Bridge1";
             Data.Location = new List<double> { 5, 10 };

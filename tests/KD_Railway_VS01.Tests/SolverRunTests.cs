@@ -12,7 +12,7 @@ namespace KD_Railway_VS01.Tests
     public class SolverRunTests
     {
         [Theory]
-        [InlineData("toolStripButton2", "RunModeModal.dgibi", "KD_ModeModal.dgibi")]
+        [InlineData("btnModeModal", "RunModeModal.dgibi", "KD_ModeModal.dgibi")]
         [InlineData("btnEnvCalcul", "RunEnvelope.dgibi", "KD_Envelope.dgibi")]
         [InlineData("btnTHTrains", "RunTimeHistory.dgibi", "KD_TimeHistory_Trains.dgibi")]
         [InlineData("btnTHVelocities", "RunTimeHistory.dgibi", "KD_TimeHistory_Velocities.dgibi")]
@@ -40,7 +40,7 @@ namespace KD_Railway_VS01.Tests
             string folder = ProjectFileTests.NewFolder();
             Form1 form = OpenProject(folder);
 
-            Ui.Field<ToolStripButton>(form, "toolStripButton2").PerformClick();
+            Ui.Field<ToolStripButton>(form, "btnModeModal").PerformClick();
 
             string text = File.ReadAllText(Path.Combine(folder, "RunModeModal.dgibi"));
             Assert.Contains("XPCAL = PROG\n 5 10;\n", text);
@@ -74,7 +74,7 @@ namespace KD_Railway_VS01.Tests
         {
             Form1 form = Ui.OpenMainWindow();
             Ui.FillMainWindow(form);
-            Ui.Field<CheckBox>(form, "checkBox1").Checked = false;
+            Ui.Field<CheckBox>(form, "chkAllHSLM").Checked = false;
             Ui.Field<CheckBox>(form, "chkA1").Checked = true;
             Ui.Field<CheckBox>(form, "chkDouble").Checked = false;
             Data.Location = new List<double> { 5, 10 };
